@@ -1,6 +1,5 @@
 namespace Reports
 {
-    using Common;
 using Telerik.Reporting;
     using Telerik.Reporting.Drawing;
 

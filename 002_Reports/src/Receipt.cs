@@ -1,5 +1,4 @@
 using Reports.Sub;
-using Server.Common.BussinessModels.Common;
 using System;
 using System.Drawing;
 using Telerik.Reporting;

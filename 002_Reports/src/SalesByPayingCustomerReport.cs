@@ -3,7 +3,6 @@ using System.ComponentModel;
 using Telerik.Reporting;
 using Telerik.Reporting.Drawing;
 using System.Drawing.Printing;
-using Server.Common.Localization;
 
 namespace Reports
 {

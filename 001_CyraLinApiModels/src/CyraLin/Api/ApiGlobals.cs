@@ -17,6 +17,12 @@ namespace CyraLin.Api
             Deposits = 7,
             קבלות = 8,
             לא_משתתף = 9,
+
+            // The profit lines of the P&L report follow the group of these codes.
+            GrossProfit = תצרוכת_חומרים,
+            ProfitPreExceptionalItems = הוצאות_מכירה_הנהלה_וכלליות,
+            OtherGains = הוצאות_מפעולות_אחרות,
+            FinancialPreFinance = הוצאות_מימון,
         }
 
         #endregion PLCodes
@@ -137,9 +143,41 @@ namespace CyraLin.Api
             Expenses_VAT = 33,
             שונות = 25,
 
+            // English names of the types above, as the reports name them.
+            Invoice = חשבונית,
+            InvoiceReceipt = חשבונית_קבלה,
+            PaymentRequest = חשבונית_עסקה,
+            Preinvoice = חשבונית_עסקה,
+            InvoiceInst = חשבונית_ידנית,
+            Order = הזמנת_עבודה,
+            FinalOrder = הזמנת_רכש,
+            ShippingBill = תעודת_משלוח,
+            Hishtanut = הצעת_מחיר,
+            ReceiptVat = קבלה,
+            ReceiptWithAccept = חש_קבלה_הקבלה,
+            ReceiptWithAutoAccept = קבלה_ידנית,
+            IncomeTransfer = פיקדון,
+            CreditInvoice = חשבונית_זיכוי,
+            InvoiceVat = הוצאה,
+            ExpenseWithPay = תשלום_עבור_הוצאה,
+            ChargeCardDeal = Expenses_No_VAT,
         }
 
         #endregion TrxType
+
+        public enum LicenseTypes
+        {
+            TypeAmuta = 4,
+        }
+
+        /// <summary>
+        /// Where a document's header and footer text stand; any other value keeps the center.
+        /// </summary>
+        public enum HeaderPositons
+        {
+            Right = 1,
+            Left = 3,
+        }
 
         #region PaymentTypes
 
