@@ -10,8 +10,9 @@ namespace Example
             switch (args.Length > 0 ? args[0] : "")
             {
                 case "contracts": return Contracts.Run(args);
+                case "pay": return Pay.Run(args);
                 default:
-                    Console.Error.WriteLine("usage: Example contracts [Name=Value ...]");
+                    Console.Error.WriteLine("usage: Example contracts [Name=Value ...] | pay <terminal> <user> <amount> [product]");
                     return 2;
             }
         }
