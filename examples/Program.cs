@@ -11,8 +11,9 @@ namespace Example
             {
                 case "contracts": return Contracts.Run(args);
                 case "pay": return Pay.Run(args);
+                case "report": return ReportCommand.Run(args);
                 default:
-                    Console.Error.WriteLine("usage: Example contracts [Name=Value ...] | pay <terminal> <user> <amount> [product]");
+                    Console.Error.WriteLine("usage: Example contracts [Name=Value ...] | pay <terminal> <user> <amount> [product] | report <ReportClass> [Name=Value ...] [--select SQL] [--frame LandscapeBase|ProtraitBase]");
                     return 2;
             }
         }

@@ -1,7 +1,7 @@
 #!/usr/bin/env python3
 # A plain stand-in for SQL Server, for development and tests; it is NOT the real server.
 # It speaks the TDS that Mono's System.Data.SqlClient speaks (login, SQL batches, sp_executesql),
-# runs the T-SQL on an in-memory SQLite database after a few rewrites (ISNULL, TOP, DATEADD, dbo.,
+# runs the T-SQL on an in-memory SQLite database after a few rewrites (ISNULL, TOP, DATEADD, CONCAT, dbo.,
 # N'', CREATE FUNCTION ... RETURN expr), and types result columns from the SQL text and the
 # declared schema, as SQL Server would. Facts it builds on: shared/tds-notes.md.
 # Usage: python3 stubs/sqlserver.py [--port 14333] FILE.sql ...  (127.0.0.1 only; files split on GO)
@@ -55,6 +55,8 @@ def dateadd(part, n, d):
 
 
 db.create_function('DATEADD', 3, dateadd)
+# CONCAT joins text, a NULL counting as empty (SQLite's + would add numbers).
+db.create_function('CONCAT', -1, lambda *a: ''.join('' if x is None else str(x) for x in a))
 
 
 def rewrite(sql):  # the T-SQL that SQLite needs rewritten

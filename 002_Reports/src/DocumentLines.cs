@@ -134,6 +134,13 @@ namespace Reports
             lbl.Width = txtBox.Width;
         }
 
+        private void picProduct_ItemDataBound(object sender, EventArgs e)
+        {
+            // A line without a picture file shows no picture.
+            var picture = (Telerik.Reporting.Processing.ReportItemBase)sender;
+            picture.Visible = displayItemPicture && picture.DataObject["ProductPictureFile"] != null;
+        }
+
         private void detail_ItemDataBinding(object sender, EventArgs e)
         {
             Telerik.Reporting.Processing.DetailSection section = (Telerik.Reporting.Processing.DetailSection)sender;

@@ -82,6 +82,13 @@ namespace Reports
         }
 
         private bool displayItemPicture = false;
+        private void picProduct_ItemDataBound(object sender, EventArgs e)
+        {
+            // A line without a picture file shows no picture.
+            var picture = (Telerik.Reporting.Processing.ReportItemBase)sender;
+            picture.Visible = displayItemPicture && picture.DataObject["ProductPictureFile"] != null;
+        }
+
         private void detail_ItemDataBinding(object sender, EventArgs e)
         {
             var detailSection = (Telerik.Reporting.Processing.DetailSection)sender;

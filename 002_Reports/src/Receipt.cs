@@ -158,6 +158,13 @@ namespace Reports
                 detail.Style.BackgroundImage.ImageData = null;
             }
         }
+        private void groupFooterChargeSlip_ItemDataBinding(object sender, EventArgs e)
+        {
+            // The footer holds only the charge slip and starts a new page, so without a slip it
+            // stays out.
+            ((Telerik.Reporting.Processing.ReportItemBase)sender).Visible = this.ChargeSlipSection.Visible;
+        }
+
         /// <summary>
         /// Adds the file as a stretched watermark at 0.8 opacity behind every page, including the
         /// first and last. Any failure, such as a missing or unreadable file, is swallowed and the

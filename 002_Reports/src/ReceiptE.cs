@@ -23,6 +23,13 @@ namespace Reports
         }
 
         #region Component Designer generated code
+        private void groupFooterChargeSlip_ItemDataBinding(object sender, EventArgs e)
+        {
+            // The footer holds only the charge slip and starts a new page, so without a slip it
+            // stays out.
+            ((Telerik.Reporting.Processing.ReportItemBase)sender).Visible = this.ChargeSlipSection.Visible;
+        }
+
         void Receipt_ItemDataBinding(object sender, EventArgs e)
         {
             Telerik.Reporting.Processing.Report report = (Telerik.Reporting.Processing.Report)sender;

@@ -1,0 +1,62 @@
+using System;
+using System.Globalization;
+using System.Text;
+using Telerik.Reporting;
+using Telerik.Reporting.Processing;
+
+namespace Example
+{
+    // report <ReportClass> [Name=Value ...] [--select SQL] [--frame LandscapeBase|ProtraitBase]:
+    // what a host does with a report class: create it, set its parameters, optionally give it its
+    // rows or a frame, render it and print the text.
+    static class ReportCommand
+    {
+        public static int Run(string[] args)
+        {
+            if (args.Length < 2)
+            {
+                Console.Error.WriteLine("usage: Example report <ReportClass> [Name=Value ...] [--select SQL] [--frame LandscapeBase|ProtraitBase]");
+                return 2;
+            }
+            Telerik.Reporting.Report report = Create(args[1]), frame = null;
+            for (int i = 2; i < args.Length; i++)
+            {
+                if (args[i] == "--select")
+                    report.DataSource = new SqlDataSource { ConnectionString = "Reports.Properties.Settings.CyraLin", SelectCommand = args[++i] };
+                else if (args[i] == "--frame")
+                    frame = Create(args[++i]);
+                else
+                {
+                    string[] pair = args[i].Split(new[] { '=' }, 2);
+                    SetParameter(report.ReportParameters[pair[0]] != null ? report : frame, pair[0], pair.Length > 1 ? pair[1] : null);
+                }
+            }
+            if (frame != null)
+            {
+                ((Telerik.Reporting.SubReport)frame.GetType().GetField("subReport").GetValue(frame)).ReportSource = new InstanceReportSource { ReportDocument = report };
+                report = frame;
+            }
+            RenderingResult result = new ReportProcessor().RenderReport("TXT", new InstanceReportSource { ReportDocument = report }, null);
+            Console.Write(Encoding.UTF8.GetString(result.DocumentBytes));
+            return 0;
+        }
+
+        static Telerik.Reporting.Report Create(string name)
+        {
+            Type type = typeof(Reports.PLReport).Assembly.GetType("Reports." + name, true);
+            return (Telerik.Reporting.Report)Activator.CreateInstance(type);
+        }
+
+        static void SetParameter(Telerik.Reporting.Report report, string name, string text)
+        {
+            ReportParameter parameter = report?.ReportParameters[name] ?? throw new ArgumentException("no parameter " + name);
+            switch (parameter.Type)
+            {
+                case ReportParameterType.Integer: parameter.Value = int.Parse(text, CultureInfo.InvariantCulture); break;
+                case ReportParameterType.Float: parameter.Value = double.Parse(text, CultureInfo.InvariantCulture); break;
+                case ReportParameterType.Boolean: parameter.Value = bool.Parse(text); break;
+                default: parameter.Value = text; break;
+            }
+        }
+    }
+}
