@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Globalization;
+using System.Linq;
 using System.Text;
 using Telerik.Reporting;
 using Telerik.Reporting.Processing;
@@ -19,6 +21,7 @@ namespace Example
                 return 2;
             }
             Telerik.Reporting.Report report = Create(args[1]), frame = null;
+            var parameters = new List<string[]>();
             for (int i = 2; i < args.Length; i++)
             {
                 if (args[i] == "--select")
@@ -26,10 +29,15 @@ namespace Example
                 else if (args[i] == "--frame")
                     frame = Create(args[++i]);
                 else
-                {
-                    string[] pair = args[i].Split(new[] { '=' }, 2);
-                    SetParameter(report.ReportParameters[pair[0]] != null ? report : frame, pair[0], pair.Length > 1 ? pair[1] : null);
-                }
+                    parameters.Add(args[i].Split(new[] { '=' }, 2));
+            }
+            // A parameter goes to the report and to its frame, whichever declares it.
+            foreach (string[] pair in parameters)
+            {
+                var owners = new[] { report, frame }.Where(r => r?.ReportParameters[pair[0]] != null).ToList();
+                if (owners.Count == 0)
+                    throw new ArgumentException("no parameter " + pair[0]);
+                owners.ForEach(r => SetParameter(r.ReportParameters[pair[0]], pair.Length > 1 ? pair[1] : null));
             }
             if (frame != null)
             {
@@ -47,9 +55,8 @@ namespace Example
             return (Telerik.Reporting.Report)Activator.CreateInstance(type);
         }
 
-        static void SetParameter(Telerik.Reporting.Report report, string name, string text)
+        static void SetParameter(ReportParameter parameter, string text)
         {
-            ReportParameter parameter = report?.ReportParameters[name] ?? throw new ArgumentException("no parameter " + name);
             switch (parameter.Type)
             {
                 case ReportParameterType.Integer: parameter.Value = int.Parse(text, CultureInfo.InvariantCulture); break;

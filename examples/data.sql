@@ -18,6 +18,12 @@ INSERT INTO Products (ProductId, BusinessId, Name, Class, CatalogNumber1, Purcha
  (101, 1, N'עיצוב לוגו', N'שירותים', N'S-01', 0, 150, 140, 130),
  (102, 1, N'הדפסה', N'מוצרים', N'P-02', 40, 100, 90, 80);
 
+-- 1007 a supplier's document that brought the products into stock.
+INSERT INTO Documents (DocumentId, BusinessId, TrxTypeId, TrxTypeName, Status, Date, DocumentNumberExtended) VALUES
+ (1007, 1, 18, N'מסמך ספק', 2, '2024-03-01 00:00:00', N'S-501');
+INSERT INTO DocumentLines (DocumentLineId, DocumentId, Number, ProductId, ProductName, Qty, UnitPrice) VALUES
+ (10, 1007, 1, 101, N'עיצוב לוגו', 10, 0), (11, 1007, 2, 102, N'הדפסה', 20, 40);
+
 -- 1001 invoice, 1002 receipt paying it, 1003 invoice-receipt paid by card, 1004 credit invoice,
 -- 1005 invoice in dollars, 1006 quote; 2001 an invoice of the second business.
 INSERT INTO Documents (DocumentId, BusinessId, TrxTypeId, TrxTypeName, Status, Date, DocumentNumberExtended, Comments, ContactId,

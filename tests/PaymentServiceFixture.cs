@@ -1,6 +1,5 @@
 using System;
 using System.Diagnostics;
-using System.IO;
 using ApiClient.PelvoNex;
 
 namespace Tests
@@ -13,17 +12,7 @@ namespace Tests
 
         public PaymentServiceFixture()
         {
-            var root = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
-            while (!File.Exists(Path.Combine(root.FullName, "CyraLin.slnx")))
-                root = root.Parent ?? throw new DirectoryNotFoundException("no CyraLin.slnx above the test assembly");
-            stub = Process.Start(new ProcessStartInfo("python3", "stubs/paymentservice.py --port 0")
-            {
-                WorkingDirectory = root.FullName, UseShellExecute = false,
-                RedirectStandardOutput = true, RedirectStandardError = true,
-            });
-            stub.ErrorDataReceived += (s, e) => { };
-            stub.BeginErrorReadLine();
-            var ready = stub.StandardOutput.ReadLine() ?? throw new InvalidOperationException("the payment stand-in did not start");
+            stub = Repo.Start("stubs/paymentservice.py --port 0", out var ready);
             url = ready.Substring(ready.IndexOf("http", StringComparison.Ordinal));
         }
 

@@ -215,7 +215,7 @@ namespace Reports
             this.subReceiptLinesPlusTotals.Location = new Telerik.Reporting.Drawing.PointU(Telerik.Reporting.Drawing.Unit.Cm(1.0000003576278687D), Telerik.Reporting.Drawing.Unit.Cm(0.00020024616969749331D));
             this.subReceiptLinesPlusTotals.Name = "subReceiptLinesPlusTotals";
             instanceReportSource2.Parameters.Add(new Telerik.Reporting.Parameter("DocumentId", "=Parameters.DocumentId.Value"));
-            instanceReportSource2.Parameters.Add(new Telerik.Reporting.Parameter("FontSize", "=Parameters.FontName.Value"));
+            instanceReportSource2.Parameters.Add(new Telerik.Reporting.Parameter("FontSize", "=Parameters.FontSize.Value"));
             instanceReportSource2.Parameters.Add(new Telerik.Reporting.Parameter("FontName", "=Parameters.FontName.Value"));
             instanceReportSource2.Parameters.Add(new Telerik.Reporting.Parameter("FontColor", "=Parameters.FontColor.Value"));
             instanceReportSource2.Parameters.Add(new Telerik.Reporting.Parameter("BackgroundColor", "=Parameters.BackgroundColor.Value"));

@@ -274,7 +274,7 @@ namespace Reports
             this.subReceiptLinesPlusTotals.Name = "subReceiptLinesPlusTotals";
             Telerik.Reporting.InstanceReportSource P_ReceiptLinesPlusTotalsE1 = new Telerik.Reporting.InstanceReportSource();
             P_ReceiptLinesPlusTotalsE1.Parameters.Add(new Telerik.Reporting.Parameter("DocumentId", "=Parameters.DocumentId.Value"));
-            P_ReceiptLinesPlusTotalsE1.Parameters.Add(new Telerik.Reporting.Parameter("FontSize", "=Parameters.FontName.Value"));
+            P_ReceiptLinesPlusTotalsE1.Parameters.Add(new Telerik.Reporting.Parameter("FontSize", "=Parameters.FontSize.Value"));
             P_ReceiptLinesPlusTotalsE1.Parameters.Add(new Telerik.Reporting.Parameter("FontName", "=Parameters.FontName.Value"));
             P_ReceiptLinesPlusTotalsE1.Parameters.Add(new Telerik.Reporting.Parameter("FontColor", "=Parameters.FontColor.Value"));
             P_ReceiptLinesPlusTotalsE1.Parameters.Add(new Telerik.Reporting.Parameter("BackgroundColor", "=Parameters.BackgroundColor.Value"));

@@ -10,7 +10,8 @@ namespace Reports
         public subLinkedDocumentsLeft()
         {
             this.Name = "subLinkedDocumentsLeft";
-            this.ds.SelectCommand = "SELECT d.DocumentId, d.TrxTypeId, d.TrxTypeName, d.DocumentNumberExtended, d.Date, d.GrandTotal\r\n" +
+            this.ds.SelectCommand = "SELECT d.DocumentId, d.TrxTypeId, d.TrxTypeName, d.DocumentNumberExtended, d.Date,\r\n" +
+                "       CASE WHEN d.GrandTotal <> 0 THEN d.GrandTotal ELSE d.TotalPayment END AS Total\r\n" +
                 "FROM Links l\r\n" +
                 "INNER JOIN Documents d ON d.DocumentId = l.DocumentIdLeft\r\n" +
                 "WHERE l.DocumentIdRight = @DocumentId\r\n" +

@@ -34,7 +34,8 @@ namespace Reports
             this.ds.Name = "ds";
             this.ds.Parameters.AddRange(new Telerik.Reporting.SqlDataSourceParameter[] {
             new Telerik.Reporting.SqlDataSourceParameter("@DocumentId", System.Data.DbType.Int32, "=Parameters.DocumentId.Value")});
-            this.ds.SelectCommand = "SELECT d.DocumentId, d.TrxTypeId, d.TrxTypeName, d.DocumentNumberExtended, d.Date, d.GrandTotal\r\n" +
+            this.ds.SelectCommand = "SELECT d.DocumentId, d.TrxTypeId, d.TrxTypeName, d.DocumentNumberExtended, d.Date,\r\n" +
+    "       CASE WHEN d.GrandTotal <> 0 THEN d.GrandTotal ELSE d.TotalPayment END AS Total\r\n" +
     "FROM Links l\r\n" +
     "INNER JOIN Documents d ON d.DocumentId = l.DocumentIdRight\r\n" +
     "WHERE l.DocumentIdLeft = @DocumentId\r\n" +
@@ -98,7 +99,7 @@ namespace Reports
             this.txtTotal.Name = "txtTotal";
             this.txtTotal.Size = new Telerik.Reporting.Drawing.SizeU(Telerik.Reporting.Drawing.Unit.Cm(3D), Telerik.Reporting.Drawing.Unit.Cm(0.5D));
             this.txtTotal.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Left;
-            this.txtTotal.Value = "=Fields.GrandTotal";
+            this.txtTotal.Value = "=Fields.Total";
             // 
             // subLinkedDocumentsRight
             // 

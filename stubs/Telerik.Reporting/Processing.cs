@@ -3,7 +3,7 @@
 // its ItemDataBinding, its rows, its ItemDataBound, then the page header, report header, group
 // headers/details/group footers, report footer and page footer. Each item is made from its
 // definition when its section is processed, its events get the processing item as sender, and
-// each visible TextBox/HtmlTextBox writes one line "Name: text"; a subreport's lines follow its
+// each TextBox/HtmlTextBox that is still visible after them writes one line "Name: text"; a subreport's lines follow its
 // "Name:" line, indented. Expressions: text without a leading "=" is literal; after "=": string
 // and number literals, True/False, Fields.X, Parameters.X.Value, Parameters.X, "+", parentheses,
 // and calls to the report class's own public static [Function] methods. Anything else is not
@@ -205,9 +205,9 @@ namespace Telerik.Reporting.Processing
             section.Raise(true, p);
         }
 
+        // A hidden item still gets its events (PLReport reads a hidden box's value); it isn't shown.
         void Item(Def.ReportItemBase item, DataRow row)
         {
-            if (!item.Visible) return;
             var text = item as TextItemBase;
             var p = text != null ? new TextBox(item, this, row) { Value = Value(text.Value, row) } : new ReportItemBase(item, this, row);
             item.Raise(false, p);
