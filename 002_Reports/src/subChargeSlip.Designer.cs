@@ -85,7 +85,7 @@ namespace Reports
         }
         #endregion
 
-        private Telerik.Reporting.SqlDataSource ds;
+        protected Telerik.Reporting.SqlDataSource ds;
         private Telerik.Reporting.DetailSection detail;
         private Telerik.Reporting.TextBox txtChargeSlip;
     }

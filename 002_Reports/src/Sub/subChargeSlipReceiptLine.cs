@@ -1,6 +1,3 @@
-using System;
-using Telerik.Reporting;
-
 namespace Reports.Sub
 {
     /// <summary>
@@ -8,12 +5,12 @@ namespace Reports.Sub
     /// one per line that has one, in Document and Receipt. The parents show it only when some
     /// receipt line of the document has a non-empty charge slip.
     /// </summary>
-    public partial class subChargeSlipReceiptLine : Telerik.Reporting.Report
+    public class subChargeSlipReceiptLine : Reports.subChargeSlip
     {
         public subChargeSlipReceiptLine()
         {
-            // Required for telerik Reporting designer support
-            InitializeComponent();
+            this.Name = "subChargeSlipReceiptLine";
+            this.ds.SelectCommand = "SELECT ReceiptLineId, ChargeSlip\r\nFROM ReceiptLines\r\nWHERE DocumentId = @DocumentId AND ISNULL(ChargeSlip, '') <> ''\r\nORDER BY ReceiptLineId";
         }
     }
 }
