@@ -145,7 +145,7 @@ namespace Reports
             this.subChargeSlip1 = new Reports.subChargeSlip();
             this.receiptLinesPlusTotalsE1 = new Reports.ReceiptLinesPlusTotalsE();
             this.subLinkedDocumentsLeftE1 = new Reports.subLinkedDocumentsLeftE();
-            this.subLinkedDocumentsRight1 = new Reports.subLinkedDocumentsRight();
+            this.subLinkedDocumentsRight1 = new Reports.subLinkedDocumentsRightE();
             this.businessDetailsE1 = new Reports.BusinessDetailsE();
             this.customerDetailsE1 = new Reports.CustomerDetailsE();
             this.groupFooterChargeSlip = new Telerik.Reporting.GroupFooterSection();
@@ -717,7 +717,7 @@ namespace Reports
         private TextBox txtClearance;
         private TextBox txtDigital;
         private SubReport subLinkedDocumentsLeft;
-        private subLinkedDocumentsRight subLinkedDocumentsRight1;
+        private subLinkedDocumentsRightE subLinkedDocumentsRight1;
         private TextBox txtBalanceLabel;
         private TextBox txtBalance;
         private GroupHeaderSection groupHeaderSection1;

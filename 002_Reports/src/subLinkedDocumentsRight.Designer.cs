@@ -38,7 +38,7 @@ namespace Reports
     "       CASE WHEN d.GrandTotal <> 0 THEN d.GrandTotal ELSE d.TotalPayment END AS Total\r\n" +
     "FROM Links l\r\n" +
     "INNER JOIN Documents d ON d.DocumentId = l.DocumentIdRight\r\n" +
-    "WHERE l.DocumentIdLeft = @DocumentId\r\n" +
+    "WHERE l.DocumentIdLeft = @DocumentId AND l.TrxTypeRight <> 8\r\n" +
     "ORDER BY d.Date, d.DocumentId";
             // 
             // reportHeaderSection1

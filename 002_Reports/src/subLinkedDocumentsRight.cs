@@ -6,7 +6,8 @@ namespace Reports
     /// <summary>
     /// The documents on the right side of this document's links (Links.DocumentIdLeft = this
     /// document), i.e. the later documents that refer to it, such as the receipt of an invoice:
-    /// type name, number, date and total, one line each. subLinkedDocumentsLeft shows the other
+    /// type name, number, date and total, one line each; links to type 8 are left out, as Document
+    /// leaves them out of its count. subLinkedDocumentsLeft shows the other
     /// direction. The parents decide when it shows (PrintLinkedDocuments and a count of the links).
     /// </summary>
     public partial class subLinkedDocumentsRight : Telerik.Reporting.Report
