@@ -1,6 +1,12 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
+using System.Linq;
 using ApiClient.PelvoNex;
+using Xunit;
+using Xunit.Abstractions;
+
+[assembly: TestCollectionOrderer("Tests.PaymentServiceLast", "Tests")]
 
 namespace Tests
 {
@@ -23,5 +29,16 @@ namespace Tests
             if (!stub.HasExited) stub.Kill();
             stub.Dispose();
         }
+    }
+
+    /// <summary>
+    /// Under mono, the proxy's constructor reads its application settings, and with no entry
+    /// assembly (as in a test run) that leaves ConfigurationManager reading machine.config alone:
+    /// the reports' connection string is gone. So the payment tests run after the others.
+    /// </summary>
+    public class PaymentServiceLast : ITestCollectionOrderer
+    {
+        public IEnumerable<ITestCollection> OrderTestCollections(IEnumerable<ITestCollection> collections) =>
+            collections.OrderBy(c => c.DisplayName.Contains(nameof(PaymentServiceTests)) ? 1 : 0);
     }
 }
