@@ -17,6 +17,19 @@ namespace Example
     {
         public static int Run(string[] args)
         {
+            try
+            {
+                return Print(args);
+            }
+            catch (Exception e) when (e is FormatException || e is OverflowException || e is ArgumentException)
+            {
+                Console.Error.WriteLine(e.Message);   // a value that doesn't parse, or a name given twice
+                return 1;
+            }
+        }
+
+        static int Print(string[] args)
+        {
             var values = args.Skip(1).Select(a => a.Split(new[] { '=' }, 2)).ToDictionary(p => p[0], p => p.Length > 1 ? p[1] : "");
             string Get(string name) => values.TryGetValue(name, out var v) ? v : null;
             var debit = new EvtetecPreAuthorizedDebit

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Text;
+using System.Text.RegularExpressions;
 using Telerik.Reporting;
 using Telerik.Reporting.Processing;
 
@@ -13,23 +14,47 @@ namespace Example
     // rows or a frame, render it and print the text.
     static class ReportCommand
     {
+        const string Usage = "usage: Example report <ReportClass> [Name=Value ...] [--select SQL] [--frame LandscapeBase|ProtraitBase]";
+
+        // A mistake ends with its message on one line (exit 1), or with the usage line (exit 2).
         public static int Run(string[] args)
         {
             if (args.Length < 2)
             {
-                Console.Error.WriteLine("usage: Example report <ReportClass> [Name=Value ...] [--select SQL] [--frame LandscapeBase|ProtraitBase]");
+                Console.Error.WriteLine(Usage);
                 return 2;
             }
+            try
+            {
+                return Render(args);
+            }
+            catch (Exception e)
+            {
+                Console.Error.WriteLine(Regex.Replace(e.Message, @"\s*\n\s*", " "));   // the reports' messages may carry their SQL's lines
+                return 1;
+            }
+        }
+
+        static int Render(string[] args)
+        {
             Telerik.Reporting.Report report = Create(args[1]), frame = null;
             var parameters = new List<string[]>();
-            for (int i = 2; i < args.Length; i++)
+            try
             {
-                if (args[i] == "--select")
-                    report.DataSource = new SqlDataSource { ConnectionString = "Reports.Properties.Settings.CyraLin", SelectCommand = args[++i] };
-                else if (args[i] == "--frame")
-                    frame = Create(args[++i]);
-                else
-                    parameters.Add(args[i].Split(new[] { '=' }, 2));
+                for (int i = 2; i < args.Length; i++)
+                {
+                    if (args[i] == "--select")
+                        report.DataSource = new SqlDataSource { ConnectionString = "Reports.Properties.Settings.CyraLin", SelectCommand = args[++i] };
+                    else if (args[i] == "--frame")
+                        frame = Create(args[++i]);
+                    else
+                        parameters.Add(args[i].Split(new[] { '=' }, 2));
+                }
+            }
+            catch (IndexOutOfRangeException)
+            {
+                Console.Error.WriteLine(Usage);   // --select or --frame with nothing after it
+                return 2;
             }
             // A parameter goes to the report and to its frame, whichever declares it.
             foreach (string[] pair in parameters)

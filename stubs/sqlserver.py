@@ -3,9 +3,9 @@
 # It speaks the TDS that Mono's System.Data.SqlClient speaks (login, SQL batches, sp_executesql),
 # runs the T-SQL on an in-memory SQLite database after a few rewrites (ISNULL, TOP, DATEADD, CONCAT, dbo.,
 # N'', CREATE FUNCTION ... RETURN expr), and types result columns from the SQL text and the
-# declared schema, as SQL Server would. Facts it builds on: shared/tds-notes.md.
+# declared schema, as SQL Server would.
 # Usage: python3 stubs/sqlserver.py [--port 14333] FILE.sql ...  (127.0.0.1 only; files split on GO)
-import calendar, datetime as dt, decimal, re, socketserver, sqlite3, struct, sys, threading
+import datetime as dt, decimal, re, socketserver, sqlite3, struct, sys, threading
 
 TOK = re.compile(r"\s+|--[^\n]*|/\*.*?\*/|N?'(?:[^']|'')*'|\[[^\]]*\]|\d+\.\d*|\.\d+|@*\w+|<>|!=|<=|>=|.", re.S)
 FUNC = re.compile(r"\s*CREATE\s+FUNCTION\s+(?:\[?dbo\]?\.)?\[?(\w+)\]?\s*\((.*?)\)\s*RETURNS\s+(\w+(?:\s*\([^)]*\))?)"
@@ -42,16 +42,9 @@ def sig(ts): return [t for t in ts if not (t.isspace() or t[:2] in ('--', '/*'))
 def dtxt(d): return d.strftime('%Y-%m-%d %H:%M:%S') + ('.%03d' % (d.microsecond // 1000) if d.microsecond else '')
 
 
-def dateadd(part, n, d):
+def dateadd(part, n, d):  # the project's SQL adds days only: DATEADD(d, n, date)
     if d is None or n is None: return None
-    d, p = dt.datetime.fromisoformat(str(d).strip()), part.lower()
-    if p in ('year', 'yy', 'yyyy', 'quarter', 'qq', 'q', 'month', 'mm', 'm'):
-        mo = d.year * 12 + d.month - 1 + int(n) * (12 if p[0] == 'y' else 3 if p[0] == 'q' else 1)
-        y, mo = divmod(mo, 12)
-        return dtxt(d.replace(year=y, month=mo + 1, day=min(d.day, calendar.monthrange(y, mo + 1)[1])))
-    sec = {'wk': 604800, 'ww': 604800, 'week': 604800, 'hh': 3600, 'hour': 3600, 'mi': 60, 'n': 60,
-           'minute': 60, 'ss': 1, 's': 1, 'second': 1}.get(p, 86400)  # else day, dd, d, dy, y
-    return dtxt(d + dt.timedelta(seconds=float(n) * sec))
+    return dtxt(dt.datetime.fromisoformat(str(d).strip()) + dt.timedelta(days=float(n)))
 
 
 db.create_function('DATEADD', 3, dateadd)

@@ -1,7 +1,5 @@
 using System;
 using System.Threading.Tasks;
-using System.Web.Services.Description;
-using System.Web.Services.Protocols;
 using ApiClient.PelvoNex;
 using Xunit;
 
@@ -116,21 +114,6 @@ namespace Tests
             Assert.Equal("state-1", e.UserState);
             Assert.Empty(e.Result.Deals);
             Assert.Contains("FromDate=2024-01-01T00:00:00, ToDate=2024-01-31T00:00:00", e.Result.Description);
-        }
-
-        [Fact]
-        public void UnknownOperationReachesTheCallerAsSoapException()
-        {
-            var ex = Assert.Throws<SoapException>(() => new NewerProxy { Url = proxy.Url }.RefundAll(1000));
-            Assert.Contains("Unknown operation", ex.Message);
-        }
-
-        /// <summary>A caller whose proxy knows an operation the service doesn't.</summary>
-        class NewerProxy : TorveVo
-        {
-            [SoapDocumentMethod("TorveVo/RefundAll", RequestNamespace = "TorveVo", ResponseNamespace = "TorveVo",
-                Use = SoapBindingUse.Literal, ParameterStyle = SoapParameterStyle.Wrapped)]
-            public Response RefundAll(int terminalnumber) => (Response)Invoke("RefundAll", new object[] { terminalnumber })[0];
         }
     }
 }

@@ -79,9 +79,6 @@ namespace Reports
             this.Name = "subCoupons";
             this.PageSettings.Margins = new Telerik.Reporting.Drawing.MarginsU(Telerik.Reporting.Drawing.Unit.Mm(20D), Telerik.Reporting.Drawing.Unit.Mm(20D), Telerik.Reporting.Drawing.Unit.Mm(20D), Telerik.Reporting.Drawing.Unit.Mm(20D));
             this.PageSettings.PaperKind = System.Drawing.Printing.PaperKind.A4;
-            // Document passes documentId, BackgroundImage, BackgroundColor, FontColor, BusinessId,
-            // ExpDate and UploadFolder; FontName and FontSize are declared for
-            // BLReports.DocumentReport_ItemDataBinding and stay null.
             reportParameter1.Name = "DocumentId";
             reportParameter1.Type = Telerik.Reporting.ReportParameterType.Integer;
             reportParameter1.Value = "0";

@@ -128,7 +128,6 @@ namespace Reports
             reportParameter7.Name = "HidePricesInShippingBill";
             reportParameter7.Type = Telerik.Reporting.ReportParameterType.Boolean;
             reportParameter7.Value = "False";
-            // Receipt and ReceiptE don't pass it.
             reportParameter8.Name = "HidePricesInOrder";
             reportParameter8.Type = Telerik.Reporting.ReportParameterType.Boolean;
             reportParameter8.Value = "False";

@@ -42,8 +42,6 @@ namespace Reports
             this.Name = "subQR";
             this.PageSettings.Margins = new Telerik.Reporting.Drawing.MarginsU(Telerik.Reporting.Drawing.Unit.Mm(20D), Telerik.Reporting.Drawing.Unit.Mm(20D), Telerik.Reporting.Drawing.Unit.Mm(20D), Telerik.Reporting.Drawing.Unit.Mm(20D));
             this.PageSettings.PaperKind = System.Drawing.Printing.PaperKind.A4;
-            // Document passes BackgroundColor, FontColor and Text; FontName and FontSize are
-            // declared for BLReports.DocumentReport_ItemDataBinding and stay null.
             reportParameter1.AllowNull = true;
             reportParameter1.Name = "Text";
             reportParameter2.AllowNull = true;

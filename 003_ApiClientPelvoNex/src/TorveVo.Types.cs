@@ -9,12 +9,6 @@ namespace ApiClient.PelvoNex {
         
         /// <remarks/>
         Charge,
-        
-        /// <remarks/>
-        CreateToken,
-        
-        /// <remarks/>
-        SuspendedDeal,
     }
     
     /// <remarks/>

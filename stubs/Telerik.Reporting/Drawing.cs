@@ -1,12 +1,12 @@
-// Part of the plain stand-in for Telerik Reporting (see Report.cs): layout and style types, kept as
-// data only; nothing here is drawn.
+// Part of the plain stand-in for Telerik Reporting (see Report.cs): layout and style types; nothing
+// here is drawn.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
 
 namespace Telerik.Reporting.Drawing
 {
-    public enum UnitType { Cm, Mm, Inch, Point, Pixel }
+    public enum UnitType { Cm, Mm, Point, Pixel }
 
     public struct Unit
     {
@@ -16,11 +16,10 @@ namespace Telerik.Reporting.Drawing
 
         public static Unit Cm(double v) => new Unit(v, UnitType.Cm);
         public static Unit Mm(double v) => new Unit(v, UnitType.Mm);
-        public static Unit Inch(double v) => new Unit(v, UnitType.Inch);
         public static Unit Point(double v) => new Unit(v, UnitType.Point);
         public static Unit Pixel(double v) => new Unit(v, UnitType.Pixel);
 
-        static readonly double[] cmPer = { 1, 0.1, 2.54, 2.54 / 72, 2.54 / 96 };
+        static readonly double[] cmPer = { 1, 0.1, 2.54 / 72, 2.54 / 96 };
         // The result takes the left side's unit type.
         static Unit Add(Unit a, Unit b, int sign) =>
             new Unit(a.Value + sign * b.Value * cmPer[(int)b.Type] / cmPer[(int)a.Type], a.Type);
@@ -31,24 +30,20 @@ namespace Telerik.Reporting.Drawing
     public struct PointU
     {
         public PointU(Unit x, Unit y) { X = x; Y = y; }
-        public Unit X { get; set; }
-        public Unit Y { get; set; }
+        public Unit X { get; }
+        public Unit Y { get; }
     }
 
     public struct SizeU
     {
         public SizeU(Unit width, Unit height) { Width = width; Height = height; }
-        public Unit Width { get; set; }
-        public Unit Height { get; set; }
+        public Unit Width { get; }
+        public Unit Height { get; }
     }
 
     public class MarginsU
     {
-        public MarginsU(Unit left, Unit right, Unit top, Unit bottom) { Left = left; Right = right; Top = top; Bottom = bottom; }
-        public Unit Left { get; set; }
-        public Unit Right { get; set; }
-        public Unit Top { get; set; }
-        public Unit Bottom { get; set; }
+        public MarginsU(Unit left, Unit right, Unit top, Unit bottom) { }
     }
 
     public enum HorizontalAlign { Left, Center, Right }
@@ -107,14 +102,12 @@ namespace Telerik.Reporting.Drawing
 
     public class TypeSelector : ISelector
     {
-        public TypeSelector(Type type) { Type = type; }
-        public Type Type { get; }
+        public TypeSelector(Type type) { }
     }
 
     public class StyleSelector : ISelector
     {
-        public StyleSelector(string styleName) { StyleName = styleName; }
-        public string StyleName { get; }
+        public StyleSelector(string styleName) { }
     }
 
     public class StyleRule

@@ -1,7 +1,7 @@
 // A plain stand-in for Telerik Reporting, written for this project so that the report classes in
 // 002_Reports build and run here. It is NOT the Telerik product and shares no code with it: it has
-// only the types and members those report classes use, keeps layout, styles, filters, sortings
-// and charts as data without applying them, and renders a report as plain text, one line per
+// only the types and members those report classes use, takes layout, styles, filters, sortings
+// and charts without applying them, and renders a report as plain text, one line per
 // visible text box (see Processing.cs for the processing and the small expression subset).
 using System;
 using System.Collections.Generic;
@@ -153,26 +153,19 @@ namespace Telerik.Reporting
 
     public class Sorting
     {
-        public Sorting(string expression, SortDirection direction) { Expression = expression; Direction = direction; }
-        public string Expression { get; }
-        public SortDirection Direction { get; }
+        public Sorting(string expression, SortDirection direction) { }
     }
 
     public enum FilterOperator { Equal, NotEqual, GreaterThan, LessOrEqual, TopN }
 
     public class Filter
     {
-        public Filter(string expression, FilterOperator op, string value) { Expression = expression; Operator = op; Value = value; }
-        public string Expression { get; }
-        public FilterOperator Operator { get; }
-        public string Value { get; }
+        public Filter(string expression, FilterOperator op, string value) { }
     }
 
     public class Binding
     {
-        public Binding(string propertyPath, string expression) { PropertyPath = propertyPath; Expression = expression; }
-        public string PropertyPath { get; }
-        public string Expression { get; }
+        public Binding(string propertyPath, string expression) { }
     }
 
     public class NavigateToUrlAction
