@@ -55,6 +55,7 @@ namespace Tests
         {
             new PLReport();
             Assert.Equal(1200m, PLReport.getTotalRevenues(30, "2024-03-01", "2024-03-31"));
+            Assert.Equal(700m, PLReport.getTotalRevenues(30, "2024-04-01", "2024-04-30")); // another period is read again
             string[] lines = PL(31, 1); // its constructor drops the cached 1200
             Assert.Equal(new[] { "trxCodeFullName: 6000 חומרים" }, Pick(lines, "trxCodeFullName"));
             Assert.Empty(Pick(lines, "txtPercentOfRevenues"));

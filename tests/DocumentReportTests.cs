@@ -132,6 +132,19 @@ namespace Tests
             Assert.Equal(totalsHidden, lines.Single(l => l.StartsWith("txtGrandTotal:")).EndsWith("--"));
             Assert.Equal(totalsHidden, lines.Single(l => l.StartsWith("txtVat:")).EndsWith("--"));
             Assert.Contains(pricesHidden ? "  txtUnitPrice: --" : "  txtUnitPrice: 25.00", lines);
+            Assert.Equal(pricesHidden, lines.Contains("  txtRebate: --"));
+        }
+
+        // The settings a host may leave null change nothing; linked documents then aren't printed.
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void Nullable_settings_left_null_keep_the_defaults(bool english)
+        {
+            var lines = Render(english, 10001, 1, ("TopMargin", null), ("FontSizeComments", null), ("HeaderPosition", null),
+                ("FooterPosition", null), ("PrintLinkedDocuments", null));
+            Assert.Contains("txtDocumentNumber: INV-10001", lines);
+            Assert.DoesNotContain("subLinkedDocumentsRight:", lines);
         }
 
         // DocumentE with PrintInUsd and lines of one currency: line totals summed in that currency, the rest divided

@@ -4,6 +4,7 @@ using System.ComponentModel.DataAnnotations;
 using System.IO;
 using System.Linq;
 using System.Runtime.Serialization;
+using CyraLin.Api;
 using CyraLin.Api.Models;
 using Xunit;
 
@@ -91,6 +92,23 @@ namespace Tests
             var debit = ValidDebit();
             debit.PreAuthorizedDebitId = new string('x', 51);
             Assert.Contains(Validate(debit), r => r.MemberNames.Contains("PreAuthorizedDebitId"));
+        }
+
+        [Fact]
+        public void ALogTakesAFullLengthIPv4Address()
+        {
+            Assert.Empty(Validate(new EvtetecLog { IP = "192.168.100.200" }));
+        }
+
+        // Records are tagged with these numbers, so a number must give back the one type it was stored for.
+        [Fact]
+        public void EachTransactionTypeComesBackFromItsNumber()
+        {
+            foreach (var name in new[] { "חשבון_קבלה_הקבלה", "Expenses_VAT" })
+            {
+                Assert.Equal(name, ((ApiGlobals.TrxTypes)(int)Enum.Parse(typeof(ApiGlobals.TrxTypes), name)).ToString());
+                Assert.Equal(name, ((ServerCommonGlobals.TrxTypes)(int)Enum.Parse(typeof(ServerCommonGlobals.TrxTypes), name)).ToString());
+            }
         }
 
         [Theory]

@@ -74,6 +74,18 @@ namespace Tests
             Assert.Equal(shown.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries), names.Where(n => lines.Contains(n + ":")));
         }
 
+        // The settings a host may leave null change nothing; linked documents then aren't printed.
+        [Theory]
+        [InlineData(typeof(Receipt))]
+        [InlineData(typeof(ReceiptE))]
+        public void Nullable_settings_left_null_keep_the_defaults(Type type)
+        {
+            var lines = Render((Report)Activator.CreateInstance(type), ("DocumentId", 20002), ("BusinessId", 20), ("PrintLinkedDocuments", null),
+                ("PrintCustomerBalance", false), ("SignedPdf", false), ("TopMargin", null), ("FontSizeComments", null), ("HeaderPosition", null), ("FooterPosition", null));
+            Assert.Contains("txtBusinessName: Delta Ltd", Sub(lines, "subCustomerDetails"));
+            Assert.DoesNotContain("subLinkedDocumentsLeft:", lines);
+        }
+
         // The after-withholding and withheld rows print only when tax was withheld.
         [Theory]
         [InlineData(typeof(Receipt), 20003, "475.00 25.00")]

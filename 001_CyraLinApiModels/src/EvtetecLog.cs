@@ -54,7 +54,7 @@ namespace CyraLin.Api.Models
         /// <summary>
         /// ip
         /// </summary>
-        [StringLength(14), DataMember]
+        [StringLength(15), DataMember]
         public virtual string IP { get; set; }
     }
 }

@@ -85,7 +85,7 @@ namespace Reports
             this.txtPaid.Visible = int.Parse(rpt.Parameters["DocumentType"].Value.ToString()) == 7; // Receipt
 
             // Top margin
-            int topMargin = int.Parse(rpt.Parameters["TopMargin"].Value.ToString());
+            int topMargin = int.Parse((rpt.Parameters["TopMargin"].Value ?? 0).ToString());
             // Clears the designer placeholder so a zero margin leaves an empty, shrunken box.
             txtClearance.Value = "";
             if (topMargin != 0)
@@ -102,7 +102,7 @@ namespace Reports
 
             // Linked documents
             int nCount = 0;
-            if ((bool)rpt.Parameters["PrintLinkedDocuments"].Value)
+            if ((bool)(rpt.Parameters["PrintLinkedDocuments"].Value ?? false))
             {
                 // The right subreport counts links where this document is on the left, leaving out
                 // right-side type 8. The left subreport counts the reverse direction.
@@ -138,7 +138,7 @@ namespace Reports
             }
 
             // Font Comments
-            BLReports.SetFontSize(txtComments, double.Parse(rpt.Parameters["FontSizeComments"].Value.ToString()));
+            BLReports.SetFontSize(txtComments, double.Parse((rpt.Parameters["FontSizeComments"].Value ?? 1).ToString()));
 
 
             ApiGlobals.TrxTypes dt = (ApiGlobals.TrxTypes)int.Parse(rpt.Parameters["DocumentType"].Value.ToString());
@@ -179,20 +179,20 @@ namespace Reports
             }
 
             // Header Position
-            if (int.Parse(rpt.Parameters["HeaderPosition"].Value.ToString()) == 3)  // Left
+            if (int.Parse((rpt.Parameters["HeaderPosition"].Value ?? 0).ToString()) == 3)  // Left
             {
                 this.txtHeader.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Left;
             }
-            else if (int.Parse(rpt.Parameters["HeaderPosition"].Value.ToString()) == 1)  // Right
+            else if (int.Parse((rpt.Parameters["HeaderPosition"].Value ?? 0).ToString()) == 1)  // Right
             {
                 this.txtHeader.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Right;
             }
             // Footer Position
-            if (int.Parse(rpt.Parameters["FooterPosition"].Value.ToString()) == 3)  // Left
+            if (int.Parse((rpt.Parameters["FooterPosition"].Value ?? 0).ToString()) == 3)  // Left
             {
                 this.txtFooter.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Left;
             }
-            else if (int.Parse(rpt.Parameters["FooterPosition"].Value.ToString()) == 1)  // Right
+            else if (int.Parse((rpt.Parameters["FooterPosition"].Value ?? 0).ToString()) == 1)  // Right
             {
                 this.txtFooter.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Right;
             }

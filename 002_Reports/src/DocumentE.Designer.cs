@@ -495,7 +495,7 @@ namespace Reports
             // txtComments
             // 
             this.txtComments.CanShrink = true;
-            formattingRule9.Filters.Add(new Telerik.Reporting.Filter("Len(Fields.Comments)", Telerik.Reporting.FilterOperator.Equal, "0"));
+            formattingRule9.Filters.Add(new Telerik.Reporting.Filter("=Len(Fields.Comments)", Telerik.Reporting.FilterOperator.Equal, "0"));
             formattingRule9.Style.Visible = false;
             this.txtComments.ConditionalFormatting.AddRange(new Telerik.Reporting.Drawing.FormattingRule[] {
             formattingRule9});

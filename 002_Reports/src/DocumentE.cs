@@ -160,9 +160,9 @@ namespace Reports
             // A null parameter shows the business details.
             subBusinessDetails.Visible = (bool?)report.Parameters["PrintBusinessDetails"].Value ?? true;
 
-            // Throws if TopMargin is null. A value of 0 or less leaves the box empty, so the
+            // A null TopMargin counts as 0. A value of 0 or less leaves the box empty, so the
             // designer's description text never prints.
-            int n = int.Parse(report.Parameters["TopMargin"].Value.ToString());
+            int n = int.Parse((report.Parameters["TopMargin"].Value ?? 0).ToString());
             txtClearance.Value = "";
             if (n != 0)
             {
@@ -176,7 +176,7 @@ namespace Reports
             }
 
             int hasLinksToDocument = 0;
-            if ((bool)report.Parameters["PrintLinkedDocuments"].Value)
+            if ((bool)(report.Parameters["PrintLinkedDocuments"].Value ?? false))
             {
                 // Links with TrxTypeRight 8 are not counted. Each direction controls its own
                 // subreport.
@@ -218,7 +218,7 @@ namespace Reports
             // Called after the settings above, so any property it sets overrides them.
             BLReports.DocumentReport_ItemDataBinding(sender, e);
 
-            BLReports.SetFontSize(txtComments, double.Parse(report.Parameters["FontSizeComments"].Value.ToString()));
+            BLReports.SetFontSize(txtComments, double.Parse((report.Parameters["FontSizeComments"].Value ?? 1).ToString()));
 
             ApiGlobals.TrxTypes documentType = (ApiGlobals.TrxTypes)int.Parse(report.Parameters["DocumentType"].Value.ToString());
             switch (documentType)
@@ -251,21 +251,21 @@ namespace Reports
             subChargeSlipReceiptLines.Visible = (hasLinksToDocument != 0);
 
             // Values other than Right or Left keep the designer's centered alignment.
-            if (int.Parse(report.Parameters["HeaderPosition"].Value.ToString()) == (int)ApiGlobals.HeaderPositons.Right)
+            if (int.Parse((report.Parameters["HeaderPosition"].Value ?? 0).ToString()) == (int)ApiGlobals.HeaderPositons.Right)
             {
                 this.txtHeader.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Right;
             }
-            else if (int.Parse(report.Parameters["HeaderPosition"].Value.ToString()) == (int)ApiGlobals.HeaderPositons.Left)
+            else if (int.Parse((report.Parameters["HeaderPosition"].Value ?? 0).ToString()) == (int)ApiGlobals.HeaderPositons.Left)
             {
                 this.txtHeader.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Left;
             }
 
 
-            if (int.Parse(report.Parameters["FooterPosition"].Value.ToString()) == (int)ApiGlobals.HeaderPositons.Right)
+            if (int.Parse((report.Parameters["FooterPosition"].Value ?? 0).ToString()) == (int)ApiGlobals.HeaderPositons.Right)
             {
                 this.txtFooter.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Right;
             }
-            else if (int.Parse(report.Parameters["FooterPosition"].Value.ToString()) == (int)ApiGlobals.HeaderPositons.Left)
+            else if (int.Parse((report.Parameters["FooterPosition"].Value ?? 0).ToString()) == (int)ApiGlobals.HeaderPositons.Left)
             {
                 this.txtFooter.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Left;
             }

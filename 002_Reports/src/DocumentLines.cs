@@ -598,6 +598,7 @@ namespace Reports
             PrintCurrency.AllowNull = true;
             PrintCurrency.Name = "PrintCurrency";
             PrintCurrency.Type = Telerik.Reporting.ReportParameterType.Boolean;
+            FontColor.AllowNull = true;
             FontColor.Name = "FontColor";
             BackgroundImage.AllowNull = true;
             BackgroundImage.Name = "BackgroundImage";

@@ -234,8 +234,8 @@ namespace Reports
             this.txtChargeVat.Style.BorderWidth.Default = Telerik.Reporting.Drawing.Unit.Cm(0D);
             this.txtChargeVat.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Center;
             this.txtChargeVat.StyleName = "";
-            this.txtChargeVat.Value = "= IIf(Fields.ChargeVAT,Fields.Qty * Fields.UnitPrice * Fields.Rate - Fields.Rebat" +
-                "e, \"\")";
+            this.txtChargeVat.Value = "= IIf(Fields.ChargeVAT,(Fields.Qty * Fields.UnitPrice - Fields.Rebate) * Fields.R" +
+                "ate, \"\")";
             // 
             // txtNoVatCharge
             // 
@@ -410,6 +410,7 @@ namespace Reports
             reportParameter8.AllowNull = true;
             reportParameter8.Name = "PrintCurrency";
             reportParameter8.Type = Telerik.Reporting.ReportParameterType.Boolean;
+            reportParameter9.AllowNull = true;
             reportParameter9.Name = "FontColor";
             reportParameter10.AllowNull = true;
             reportParameter10.Name = "BackgroundImage";

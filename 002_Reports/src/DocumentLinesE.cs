@@ -59,10 +59,12 @@ namespace Reports
             {
 
                 // The discount is a percent of the gross line. Example: Qty 4, UnitPrice 25 and
-                // Rebate 10 give 10 / 100 * 100 = 10. A zero gross line shows 0.
-                this.txtRebate.Value = (bool)report.Parameters["RebateInPercent"].Value ?
-                    "= IIf((Fields.Qty * Fields.UnitPrice) <> 0, Fields.Rebate / (IIF(Fields.Qty * Fields.UnitPrice <> 0, Fields.Qty * Fields.UnitPrice, 1)) * 100, 0)" :
-                    "= Fields.Rebate";
+                // Rebate 10 give 10 / 100 * 100 = 10. A zero gross line shows 0. Hidden prices keep
+                // the "--" set above.
+                if (!hidePrices)
+                    this.txtRebate.Value = (bool)report.Parameters["RebateInPercent"].Value ?
+                        "= IIf((Fields.Qty * Fields.UnitPrice) <> 0, Fields.Rebate / (IIF(Fields.Qty * Fields.UnitPrice <> 0, Fields.Qty * Fields.UnitPrice, 1)) * 100, 0)" :
+                        "= Fields.Rebate";
 
                 this.txtRebate.Format = (bool)report.Parameters["RebateInPercent"].Value ?
                     "{0:N1}" :

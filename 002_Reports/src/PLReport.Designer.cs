@@ -522,7 +522,7 @@ namespace Reports
             this.data.DataPointStyle.Visible = true;
             this.data.LegendItem.Value = "= Fields.TrxCodeFullName";
             this.data.Name = "data";
-            graphGroup2.Filters.Add(new Telerik.Reporting.Filter("Fields.PLCodeId = 1 OR Fields.PLCodeId = 4", Telerik.Reporting.FilterOperator.Equal, "=True"));
+            graphGroup2.Filters.Add(new Telerik.Reporting.Filter("=Fields.PLCodeId = 1 OR Fields.PLCodeId = 4", Telerik.Reporting.FilterOperator.Equal, "=True"));
             graphGroup2.Filters.Add(new Telerik.Reporting.Filter("=Sum(V(Fields.TotalNoVat, Fields.TotalPaymentNIS, Fields.TrxTypeId))", Telerik.Reporting.FilterOperator.TopN, "5"));
             graphGroup2.Groupings.Add(new Telerik.Reporting.Grouping("=Fields.TrxCodeNumber"));
             graphGroup2.Name = "trxCodeNameGroup";

@@ -11,10 +11,13 @@ namespace Reports
     {
         private CyraLin.Api.ApiGlobals.PLCodes _plCode;
         /// <summary>
-        /// Sentinel meaning "not loaded yet". The field is static, so every PLReport instance
-        /// shares it.
+        /// Sentinel meaning "not loaded yet". Each thread keeps its own total, read for the
+        /// business and dates in _totalRevenuesFor.
         /// </summary>
+        [ThreadStatic]
         private static decimal _totalRevenues = -0.1M;
+        [ThreadStatic]
+        private static string _totalRevenuesFor;
 
         public PLReport()
         {
@@ -176,9 +179,10 @@ namespace Reports
 
         public static decimal getTotalRevenues(long businessId, string startDate, string endDate)
         {
-            // The arguments are used only while the sentinel is set. Later calls return the cached
-            // total, whatever they pass.
-            if (_totalRevenues == -0.1M)
+            // The total is read again while the sentinel is set or for another business or period;
+            // otherwise the cached total is returned.
+            string key = businessId + "|" + startDate + "|" + endDate;
+            if (_totalRevenues == -0.1M || _totalRevenuesFor != key)
             {
                 string connStr = ConfigurationManager.ConnectionStrings["Reports.Properties.Settings.CyraLin"].ToString();
 
@@ -191,6 +195,7 @@ namespace Reports
                     AND TrxTypeId IN (1, 4, 7, 9, 17, 30, 31, 34)
                     AND TrxDate BETWEEN '{1}' AND DATEADD(d, 1, '{2}')",
 				businessId, toSqlText(startDate), toSqlText(endDate)));
+                _totalRevenuesFor = key;
             }
             return _totalRevenues;
         }

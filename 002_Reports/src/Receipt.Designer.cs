@@ -227,7 +227,7 @@ namespace Reports
             // txtComments
             // 
             this.txtComments.CanShrink = true;
-            formattingRule1.Filters.Add(new Telerik.Reporting.Filter("IsNull(Fields.Comments, \"\")", Telerik.Reporting.FilterOperator.Equal, "\"\""));
+            formattingRule1.Filters.Add(new Telerik.Reporting.Filter("=IsNull(Fields.Comments, \"\")", Telerik.Reporting.FilterOperator.Equal, "=\"\""));
             formattingRule1.Style.Visible = false;
             this.txtComments.ConditionalFormatting.AddRange(new Telerik.Reporting.Drawing.FormattingRule[] {
             formattingRule1});

@@ -71,8 +71,9 @@ namespace Reports
             subBusinessDetails.Visible = (bool?)rpt.Parameters["PrintBusinessDetails"].Value ?? true;
 
             // TopMargin, HeaderPosition, FooterPosition and FontSizeComments are read with
-            // ToString and Parse, so a null value throws here.
-            var TopMargin = int.Parse(rpt.Parameters["TopMargin"].Value.ToString());
+            // ToString and Parse; a null one counts as 0 (FontSizeComments as 1), which changes
+            // nothing.
+            var TopMargin = int.Parse((rpt.Parameters["TopMargin"].Value ?? 0).ToString());
             this.txtClearance.Value = "";
             
             // Each unit of TopMargin adds ". " in white 6pt text, so 3 gives ". . . ". The box
@@ -87,7 +88,7 @@ namespace Reports
             }
 
             int n = 0;
-            if ((bool)rpt.Parameters["PrintLinkedDocuments"].Value)
+            if ((bool)(rpt.Parameters["PrintLinkedDocuments"].Value ?? false))
             {
                 // The left sub-report is shown when this document is the right side of some link,
                 // and the right sub-report when it is the left side.
@@ -106,7 +107,7 @@ namespace Reports
 
             BLReports.DocumentReport_ItemDataBinding(sender, e);
 
-            double d = double.Parse(rpt.Parameters["FontSizeComments"].Value.ToString());
+            double d = double.Parse((rpt.Parameters["FontSizeComments"].Value ?? 1).ToString());
             BLReports.SetFontSize(this.txtComments, d);
 
             // A ChargeSlip that is NULL or an empty string counts as having no charge slip.
@@ -125,7 +126,7 @@ namespace Reports
 
             // Only 3 (left) and 1 (right) change the alignment; any other value keeps the
             // designer's center alignment.
-            switch (int.Parse(rpt.Parameters["HeaderPosition"].Value.ToString()))
+            switch (int.Parse((rpt.Parameters["HeaderPosition"].Value ?? 0).ToString()))
             {
                 case 3: //Left:
                     this.txtHeader.Style.TextAlign = HorizontalAlign.Left;
@@ -136,7 +137,7 @@ namespace Reports
                     break;
             }
 
-            switch (int.Parse(rpt.Parameters["FooterPosition"].Value.ToString()))
+            switch (int.Parse((rpt.Parameters["FooterPosition"].Value ?? 0).ToString()))
             {
                 case 3: //Left:
                     this.txtFooter.Style.TextAlign = HorizontalAlign.Left;

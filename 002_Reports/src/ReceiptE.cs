@@ -64,8 +64,8 @@ namespace Reports
                 this.subBusinessDetails.Visible = (Boolean)(report.Parameters["PrintBusinessDetails"].Value ?? true);
                // TopMargin is turned into that many ". " pairs in white text, which pushes the
                // header content down. For example, 3 gives ". . . " (six characters), and 0 or a
-               // negative value gives an empty string. A null TopMargin throws.
-               int topMargin = int.Parse(report.Parameters["TopMargin"].Value.ToString()); 
+               // negative value gives an empty string. A null TopMargin counts as 0.
+               int topMargin = int.Parse((report.Parameters["TopMargin"].Value ?? 0).ToString()); 
                txtClearance.Value = "";
                if (topMargin != 0.00)
                {
@@ -78,7 +78,7 @@ namespace Reports
                int n2 = 0;
                // The left subreport is shown when this document is the right side of a link, and
                // the right subreport when it is the left side. n2 is reused for both counts.
-               if ((bool)(report.Parameters["PrintLinkedDocuments"].Value))
+               if ((bool)(report.Parameters["PrintLinkedDocuments"].Value ?? false))
                {
                    n2 = BLReports.GetScalar<int>(cs, "SELECT COUNT(*) AS N FROM Links WHERE DocumentIdRight = " + documentId);
                    this.subLinkedDocumentsLeft.Visible = n2 != 0;
@@ -93,7 +93,7 @@ namespace Reports
 
                BLReports.DocumentReport_ItemDataBinding(sender, e);
 
-               BLReports.SetFontSize(this.txtComments, double.Parse(report.Parameters["FontSizeComments"].Value.ToString()));
+               BLReports.SetFontSize(this.txtComments, double.Parse((report.Parameters["FontSizeComments"].Value ?? 1).ToString()));
                // The charge slip sits in a group footer with PageBreak.Before, so when a slip
                // exists it always starts on a new page.
                n2 = BLReports.GetScalar<int>(System.Configuration.ConfigurationManager.ConnectionStrings[this.dsMain.ConnectionString].ToString(), "SELECT COUNT(*) AS N FROM Documents WHERE ChargeSlip != '' AND ChargeSlip IS NOT NULL AND DocumentId = " + documentId);
@@ -101,7 +101,7 @@ namespace Reports
 
                 // 1 aligns left and 3 aligns right. Any other value keeps the designer's Center
                 // alignment.
-                var pos = int.Parse(report.Parameters["HeaderPosition"].Value.ToString());
+                var pos = int.Parse((report.Parameters["HeaderPosition"].Value ?? 0).ToString());
                 if (pos == 3)
                 {
                     this.txtHeader.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Right;
@@ -110,7 +110,7 @@ namespace Reports
                     this.txtHeader.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Left;
                 }
 
-                 pos = int.Parse(report.Parameters["FooterPosition"].Value.ToString());
+                 pos = int.Parse((report.Parameters["FooterPosition"].Value ?? 0).ToString());
                 if (pos == 3)
                 {
                     this.txtFooter.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Right;
@@ -286,7 +286,7 @@ namespace Reports
             // txtComments
             // 
             this.txtComments.CanShrink = true;
-            formattingRule1.Filters.Add(new Telerik.Reporting.Filter("IsNull(Fields.Comments, \"\")", Telerik.Reporting.FilterOperator.Equal, "\"\""));
+            formattingRule1.Filters.Add(new Telerik.Reporting.Filter("=IsNull(Fields.Comments, \"\")", Telerik.Reporting.FilterOperator.Equal, "=\"\""));
             formattingRule1.Style.Visible = false;
             this.txtComments.ConditionalFormatting.AddRange(new Telerik.Reporting.Drawing.FormattingRule[] {
             formattingRule1});

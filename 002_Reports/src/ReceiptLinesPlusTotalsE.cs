@@ -196,6 +196,7 @@ namespace Reports
             reportParameter3.AllowNull = true;
             reportParameter3.Name = "FontSize";
             reportParameter3.Type = Telerik.Reporting.ReportParameterType.Integer;
+            reportParameter4.AllowNull = true;
             reportParameter4.Name = "FontColor";
             reportParameter5.AllowNull = true;
             reportParameter5.Name = "BackgroundImage";

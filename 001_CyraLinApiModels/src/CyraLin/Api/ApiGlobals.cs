@@ -140,7 +140,7 @@ namespace CyraLin.Api
             תשלום_לפיקדון = 22,
 
             Expenses_No_VAT = 24,
-            Expenses_VAT = 33,
+            Expenses_VAT = 26,
             שונות = 25,
 
             // English names of the types above, as the reports name them.
