@@ -212,21 +212,21 @@ namespace Reports
             osekMorshe = GetScalar<string>(connectionString, "SELECT OsekMorshe FROM Businesses WHERE BusinessId = " + businessId.ToString());
         }
 
-        public static string GetPLCodeName(string connectionName, ApiGlobals.PLCodes PLCode)
+        public static string GetPLCodeName(string connectionString, ApiGlobals.PLCodes PLCode)
         {
-            return GetPLCodeName(connectionName, (int)PLCode);
+            return GetPLCodeName(connectionString, (int)PLCode);
         }
 
         /// <summary>
         /// Ids 101, 103 and 8 return fixed text without a query. Any other id reads Title from
-        /// PLCodes, despite the parameter name, through a connection string.
+        /// PLCodes.
         /// </summary>
-        public static string GetPLCodeName(string connectionName, int PLCodeId)
+        public static string GetPLCodeName(string connectionString, int PLCodeId)
         {
             if (PLCodeId == 101) return "מסמכי מכירה"; // 101
             else if (PLCodeId == 103) return "הוצאות"; // 103
             else if (PLCodeId == 8) return "קבלות"; // 8
-            else return GetScalar<string>(connectionName, "SELECT Title FROM PLCodes WHERE PLCodeId=" + PLCodeId.ToString());
+            else return GetScalar<string>(connectionString, "SELECT Title FROM PLCodes WHERE PLCodeId=" + PLCodeId.ToString());
         }
 
         private static System.Drawing.Bitmap getResourceByName(string resourceName)
