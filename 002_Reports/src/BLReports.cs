@@ -225,7 +225,7 @@ namespace Reports
         {
             if (PLCodeId == 101) return "מסמכי מכירה"; // 101
             else if (PLCodeId == 103) return "הוצאות"; // 103
-            else if (PLCodeId == 8) return "קבלות"; // 8
+            else if (PLCodeId == (int)ApiGlobals.PLCodes.קבלות) return "קבלות"; // 8
             else return GetScalar<string>(connectionString, "SELECT Title FROM PLCodes WHERE PLCodeId=" + PLCodeId.ToString());
         }
 
