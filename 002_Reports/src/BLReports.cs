@@ -124,7 +124,7 @@ namespace Reports
         {
             try
             {
-                sctn.Style.BackgroundImage.ImageData = (System.Drawing.Image)BLReports.getResourceByName(imgName);
+                sctn.Style.BackgroundImage.ImageData = BLReports.getResourceByName(imgName);
                 sctn.Style.BackgroundImage.MimeType = "image/jpeg";
                 sctn.Style.BackgroundImage.Repeat = Telerik.Reporting.Drawing.BackgroundRepeat.RepeatX | Telerik.Reporting.Drawing.BackgroundRepeat.RepeatY;
             }
@@ -260,20 +260,20 @@ namespace Reports
             GetBusinessDetails(cn, businessId, out businessName, out osekMorshe);
 
             string qDocumentType = GetDocumentTypeForQr(dataObject["TrxTypeId"].ToString());
-            string qDocumentNumber = (dataObject["DocumentNumberExtended"] ?? (object)"").ToString();
+            string qDocumentNumber = (dataObject["DocumentNumberExtended"] ?? "").ToString();
             // Line count comes from the database, not from the bound row.
             int qLinesCounter = GetScalar<int>(cn, "SELECT COUNT(*) FROM DocumentLines WHERE DocumentId = @DocumentId", new SqlParameter("@DocumentId", documentId));
-            string qCustomerOsekMorshe = (dataObject["OsekMorshe"] ?? (object)"").ToString();
-            string qCustomerName = (dataObject["CustomerBusinessName"] ?? (object)"").ToString();
-            string qDate = (dataObject["Date"] ?? (object)"").ToString().ZLeft(10);
+            string qCustomerOsekMorshe = (dataObject["OsekMorshe"] ?? "").ToString();
+            string qCustomerName = (dataObject["CustomerBusinessName"] ?? "").ToString();
+            string qDate = (dataObject["Date"] ?? "").ToString().ZLeft(10);
             string qTime = qDate;
             // decimal.Parse follows the current culture. A null amount parses as 0.
-            decimal vat = decimal.Parse((dataObject["VAT"] ?? (object)"0").ToString());
-            decimal grantTotal = decimal.Parse((dataObject["GrandTotal"] ?? (object)"0").ToString());
-            string qTaxDeductionNIS = (dataObject["TaxDeductionNIS"] ?? (object)"0.00").ToString();
+            decimal vat = decimal.Parse((dataObject["VAT"] ?? "0").ToString());
+            decimal grantTotal = decimal.Parse((dataObject["GrandTotal"] ?? "0").ToString());
+            string qTaxDeductionNIS = (dataObject["TaxDeductionNIS"] ?? "0.00").ToString();
             // Net amount is derived: GrandTotal 117 and VAT 17 give 100.
             decimal notVatGrandTotal = grantTotal - vat;
-            string qBranch = (dataObject["DocumentNumberBranch"] ?? (object)"0").ToString();
+            string qBranch = (dataObject["DocumentNumberBranch"] ?? "0").ToString();
 
             Dictionary<string, string> qData = new Dictionary<string, string>();
             qData.Add("1202", osekMorshe.ZLeft(9));
