@@ -165,7 +165,7 @@ namespace Reports
             catch (Exception ex)
             {
                 cnn.Close();
-                throw new Exception("GetScalar<T>: " + ex.Message.ToString() + " SQL qry:" + sql);
+                throw new Exception("GetScalar<T>: " + ex.Message + " SQL qry:" + sql);
             }
         }
 
@@ -189,7 +189,7 @@ namespace Reports
             catch (Exception ex)
             {
                 cnn.Close();
-                throw new Exception("GetScalar<T>: " + ex.Message.ToString() + " SQL qry:" + sql);
+                throw new Exception("GetScalar<T>: " + ex.Message + " SQL qry:" + sql);
             }
         }
 
@@ -231,8 +231,7 @@ namespace Reports
 
         private static System.Drawing.Bitmap getResourceByName(string resourceName)
         {
-            var o = Reports.Properties.Resources.ResourceManager.GetObject(resourceName);
-            return (System.Drawing.Bitmap)o;
+            return (System.Drawing.Bitmap)Reports.Properties.Resources.ResourceManager.GetObject(resourceName);
         }
 
         /// <summary>
