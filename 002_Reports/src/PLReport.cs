@@ -216,8 +216,8 @@ namespace Reports
             // This applies the same zero-revenue rule to each bound instance of the box.
             if (getTotalRevenues((int)ReportParameters["BusinessId"].Value, (string)ReportParameters["StartDate"].Value, (string)ReportParameters["EndDate"].Value) == 0)
             {
-                (((Telerik.Reporting.Processing.TextBox)(sender))).Value = "";
-                (((Telerik.Reporting.Processing.TextBox)(sender))).Visible = false;
+                ((Telerik.Reporting.Processing.TextBox)sender).Value = "";
+                ((Telerik.Reporting.Processing.TextBox)sender).Visible = false;
             }
         }
 
