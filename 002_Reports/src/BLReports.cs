@@ -138,7 +138,6 @@ namespace Reports
 
         public static void ItemDataBinding(object sender, EventArgs e)
         {
-            Telerik.Reporting.Processing.Report proc = (Telerik.Reporting.Processing.Report)sender;
         }
 
         /// <summary>
