@@ -124,7 +124,7 @@ namespace Reports
         {
             try
             {
-                sctn.Style.BackgroundImage.ImageData = (System.Drawing.Image)BLReports.getResourceByName(imgName);
+                sctn.Style.BackgroundImage.ImageData = BLReports.getResourceByName(imgName);
                 sctn.Style.BackgroundImage.MimeType = "image/jpeg";
                 sctn.Style.BackgroundImage.Repeat = Telerik.Reporting.Drawing.BackgroundRepeat.RepeatX | Telerik.Reporting.Drawing.BackgroundRepeat.RepeatY;
             }
@@ -138,7 +138,6 @@ namespace Reports
 
         public static void ItemDataBinding(object sender, EventArgs e)
         {
-            Telerik.Reporting.Processing.Report proc = (Telerik.Reporting.Processing.Report)sender;
         }
 
         /// <summary>
@@ -165,7 +164,7 @@ namespace Reports
             catch (Exception ex)
             {
                 cnn.Close();
-                throw new Exception("GetScalar<T>: " + ex.Message.ToString() + " SQL qry:" + sql);
+                throw new Exception("GetScalar<T>: " + ex.Message + " SQL qry:" + sql);
             }
         }
 
@@ -189,7 +188,7 @@ namespace Reports
             catch (Exception ex)
             {
                 cnn.Close();
-                throw new Exception("GetScalar<T>: " + ex.Message.ToString() + " SQL qry:" + sql);
+                throw new Exception("GetScalar<T>: " + ex.Message + " SQL qry:" + sql);
             }
         }
 
@@ -212,27 +211,26 @@ namespace Reports
             osekMorshe = GetScalar<string>(connectionString, "SELECT OsekMorshe FROM Businesses WHERE BusinessId = " + businessId.ToString());
         }
 
-        public static string GetPLCodeName(string connectionName, ApiGlobals.PLCodes PLCode)
+        public static string GetPLCodeName(string connectionString, ApiGlobals.PLCodes PLCode)
         {
-            return GetPLCodeName(connectionName, (int)PLCode);
+            return GetPLCodeName(connectionString, (int)PLCode);
         }
 
         /// <summary>
         /// Ids 101, 103 and 8 return fixed text without a query. Any other id reads Title from
-        /// PLCodes, despite the parameter name, through a connection string.
+        /// PLCodes.
         /// </summary>
-        public static string GetPLCodeName(string connectionName, int PLCodeId)
+        public static string GetPLCodeName(string connectionString, int PLCodeId)
         {
             if (PLCodeId == 101) return "מסמכי מכירה"; // 101
             else if (PLCodeId == 103) return "הוצאות"; // 103
-            else if (PLCodeId == 8) return "קבלות"; // 8
-            else return GetScalar<string>(connectionName, "SELECT Title FROM PLCodes WHERE PLCodeId=" + PLCodeId.ToString());
+            else if (PLCodeId == (int)ApiGlobals.PLCodes.קבלות) return "קבלות"; // 8
+            else return GetScalar<string>(connectionString, "SELECT Title FROM PLCodes WHERE PLCodeId=" + PLCodeId.ToString());
         }
 
         private static System.Drawing.Bitmap getResourceByName(string resourceName)
         {
-            var o = Reports.Properties.Resources.ResourceManager.GetObject(resourceName);
-            return (System.Drawing.Bitmap)o;
+            return (System.Drawing.Bitmap)Reports.Properties.Resources.ResourceManager.GetObject(resourceName);
         }
 
         /// <summary>
@@ -260,20 +258,20 @@ namespace Reports
             GetBusinessDetails(cn, businessId, out businessName, out osekMorshe);
 
             string qDocumentType = GetDocumentTypeForQr(dataObject["TrxTypeId"].ToString());
-            string qDocumentNumber = (dataObject["DocumentNumberExtended"] ?? (object)"").ToString();
+            string qDocumentNumber = (dataObject["DocumentNumberExtended"] ?? "").ToString();
             // Line count comes from the database, not from the bound row.
             int qLinesCounter = GetScalar<int>(cn, "SELECT COUNT(*) FROM DocumentLines WHERE DocumentId = @DocumentId", new SqlParameter("@DocumentId", documentId));
-            string qCustomerOsekMorshe = (dataObject["OsekMorshe"] ?? (object)"").ToString();
-            string qCustomerName = (dataObject["CustomerBusinessName"] ?? (object)"").ToString();
-            string qDate = (dataObject["Date"] ?? (object)"").ToString().ZLeft(10);
+            string qCustomerOsekMorshe = (dataObject["OsekMorshe"] ?? "").ToString();
+            string qCustomerName = (dataObject["CustomerBusinessName"] ?? "").ToString();
+            string qDate = (dataObject["Date"] ?? "").ToString().ZLeft(10);
             string qTime = qDate;
             // decimal.Parse follows the current culture. A null amount parses as 0.
-            decimal vat = decimal.Parse((dataObject["VAT"] ?? (object)"0").ToString());
-            decimal grantTotal = decimal.Parse((dataObject["GrandTotal"] ?? (object)"0").ToString());
-            string qTaxDeductionNIS = (dataObject["TaxDeductionNIS"] ?? (object)"0.00").ToString();
+            decimal vat = decimal.Parse((dataObject["VAT"] ?? "0").ToString());
+            decimal grantTotal = decimal.Parse((dataObject["GrandTotal"] ?? "0").ToString());
+            string qTaxDeductionNIS = (dataObject["TaxDeductionNIS"] ?? "0.00").ToString();
             // Net amount is derived: GrandTotal 117 and VAT 17 give 100.
             decimal notVatGrandTotal = grantTotal - vat;
-            string qBranch = (dataObject["DocumentNumberBranch"] ?? (object)"0").ToString();
+            string qBranch = (dataObject["DocumentNumberBranch"] ?? "0").ToString();
 
             Dictionary<string, string> qData = new Dictionary<string, string>();
             qData.Add("1202", osekMorshe.ZLeft(9));
