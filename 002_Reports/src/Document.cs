@@ -179,20 +179,20 @@ namespace Reports
             }
 
             // Header Position
-            if (int.Parse((rpt.Parameters["HeaderPosition"].Value ?? 0).ToString()) == 3)  // Left
+            if (int.Parse((rpt.Parameters["HeaderPosition"].Value ?? 0).ToString()) == (int)ApiGlobals.HeaderPositons.Left)
             {
                 this.txtHeader.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Left;
             }
-            else if (int.Parse((rpt.Parameters["HeaderPosition"].Value ?? 0).ToString()) == 1)  // Right
+            else if (int.Parse((rpt.Parameters["HeaderPosition"].Value ?? 0).ToString()) == (int)ApiGlobals.HeaderPositons.Right)
             {
                 this.txtHeader.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Right;
             }
             // Footer Position
-            if (int.Parse((rpt.Parameters["FooterPosition"].Value ?? 0).ToString()) == 3)  // Left
+            if (int.Parse((rpt.Parameters["FooterPosition"].Value ?? 0).ToString()) == (int)ApiGlobals.HeaderPositons.Left)
             {
                 this.txtFooter.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Left;
             }
-            else if (int.Parse((rpt.Parameters["FooterPosition"].Value ?? 0).ToString()) == 1)  // Right
+            else if (int.Parse((rpt.Parameters["FooterPosition"].Value ?? 0).ToString()) == (int)ApiGlobals.HeaderPositons.Right)
             {
                 this.txtFooter.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Right;
             }

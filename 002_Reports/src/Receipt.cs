@@ -1,3 +1,4 @@
+using CyraLin.Api;
 using Reports.Sub;
 using System;
 using System.Drawing;
@@ -128,22 +129,22 @@ namespace Reports
             // designer's center alignment.
             switch (int.Parse((rpt.Parameters["HeaderPosition"].Value ?? 0).ToString()))
             {
-                case 3: //Left:
+                case (int)ApiGlobals.HeaderPositons.Left:
                     this.txtHeader.Style.TextAlign = HorizontalAlign.Left;
                     break;
 
-                case 1: //Right
+                case (int)ApiGlobals.HeaderPositons.Right:
                     this.txtHeader.Style.TextAlign = HorizontalAlign.Right;
                     break;
             }
 
             switch (int.Parse((rpt.Parameters["FooterPosition"].Value ?? 0).ToString()))
             {
-                case 3: //Left:
+                case (int)ApiGlobals.HeaderPositons.Left:
                     this.txtFooter.Style.TextAlign = HorizontalAlign.Left;
                     break;
 
-                case 1: //Right
+                case (int)ApiGlobals.HeaderPositons.Right:
                     this.txtFooter.Style.TextAlign = HorizontalAlign.Right;
                     break;
             }
