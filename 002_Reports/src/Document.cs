@@ -82,7 +82,7 @@ namespace Reports
             // A null setting counts as printing the business details.
             this.subBusinessDetails.Visible = (bool)(rpt.Parameters["PrintBusinessDetails"].Value ?? true);
             // The designer also hides this label when TrxTypeId is not 7.
-            this.txtPaid.Visible = int.Parse(rpt.Parameters["DocumentType"].Value.ToString()) == 7; // Receipt
+            this.txtPaid.Visible = int.Parse(rpt.Parameters["DocumentType"].Value.ToString()) == (int)ApiGlobals.TrxTypes.InvoiceReceipt;
 
             // Top margin
             int topMargin = int.Parse((rpt.Parameters["TopMargin"].Value ?? 0).ToString());

@@ -5,6 +5,7 @@ namespace Reports
     using Telerik.Reporting.Drawing;
     using System.Data;
     using System.Drawing;
+    using CyraLin.Api;
     /// <summary>
     ///A Detail Report created with a Blank Report template.
     ///</summary>
@@ -72,7 +73,7 @@ namespace Reports
             txtRebateLabel.Format = (bool)report.Parameters["RebateInPercent"].Value ? "הנחה (%)" : "הנחה";
 
             // Product pictures appear only when DocumentType is 16.
-            displayItemPicture = int.Parse(report.Parameters["DocumentType"].Value.ToString()) == 16;
+            displayItemPicture = int.Parse(report.Parameters["DocumentType"].Value.ToString()) == (int)ApiGlobals.TrxTypes.הצעת_מחיר;
             picProduct.Visible = displayItemPicture;
 
             //figure out width and location for visible columns / layout

@@ -3,6 +3,7 @@ namespace Reports
     using System;
     using Telerik.Reporting;
     using Telerik.Reporting.Drawing;
+    using CyraLin.Api;
 
     public partial class DocumentLinesE : Telerik.Reporting.Report
     {
@@ -28,7 +29,7 @@ namespace Reports
 
             // Only document type 16 shows pictures; detail_ItemDataBinding reads this flag for
             // each row.
-            displayItemPicture = Int32.Parse(report.Parameters["DocumentType"].Value.ToString()) == 16;
+            displayItemPicture = Int32.Parse(report.Parameters["DocumentType"].Value.ToString()) == (int)ApiGlobals.TrxTypes.הצעת_מחיר;
             picProduct.Visible = displayItemPicture;
 
             if(printInUsd)
