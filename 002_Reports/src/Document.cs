@@ -202,7 +202,7 @@ namespace Reports
             this.txtDigitallySignedBy.Visible = this.imgLock.Visible;
 
             // Hide Evtetec footer?
-            object o = (object)rpt.Parameters["PrintEvtetecFooter"].Value;
+            object o = rpt.Parameters["PrintEvtetecFooter"].Value;
             // Only an explicit false removes the background image. Null keeps it.
             if (o != null)
             {
@@ -213,7 +213,7 @@ namespace Reports
             }
 
             //Override comment
-            o = (object)rpt.Parameters["CommentOverride"].Value;
+            o = rpt.Parameters["CommentOverride"].Value;
             if (o != null)
             {
                 // An empty override keeps Fields.Comments. The override fills both boxes, and the
