@@ -845,7 +845,7 @@ namespace Reports
             this.txtComments1.Style.Padding.Top = Telerik.Reporting.Drawing.Unit.Point(5D);
             this.txtComments1.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Left;
             this.txtComments1.Value = "= Fields.Comments";
-            this.txtComments1.ItemDataBound += new System.EventHandler(this.htmlTextBox1_ItemDataBound);
+            this.txtComments1.ItemDataBound += new System.EventHandler(this.txtComments1_ItemDataBound);
             // 
             // textBox1
             // 

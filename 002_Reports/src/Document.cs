@@ -304,7 +304,7 @@ namespace Reports
         
         }
 
-        private void htmlTextBox1_ItemDataBound(object sender, System.EventArgs e)
+        private void txtComments1_ItemDataBound(object sender, System.EventArgs e)
         {
             
         }
