@@ -175,20 +175,20 @@ namespace Reports
                 }
             }
 
-            int hasLinksToDocument = 0;
+            int count = 0;
             if ((bool)(report.Parameters["PrintLinkedDocuments"].Value ?? false))
             {
                 // Links with TrxTypeRight 8 are not counted. Each direction controls its own
                 // subreport.
-                hasLinksToDocument = BLReports.GetScalar<int>(conString, "SELECT COUNT(*) AS N " + 
+                count = BLReports.GetScalar<int>(conString, "SELECT COUNT(*) AS N " + 
                     " FROM Links WHERE (Links.TrxTypeRight <> 8) AND DocumentIdLeft = " + documentIdString);
 
-                subLinkedDocumentsRight.Visible = (hasLinksToDocument != 0);
+                subLinkedDocumentsRight.Visible = (count != 0);
 
-                hasLinksToDocument = BLReports.GetScalar<int>(conString, "SELECT COUNT(*) AS N " + 
+                count = BLReports.GetScalar<int>(conString, "SELECT COUNT(*) AS N " + 
                     " FROM Links WHERE TrxTypeRight <> 8 AND DocumentIdRight = " + documentIdString);
 
-                subLinkedDocumentsLeft.Visible = (hasLinksToDocument != 0);
+                subLinkedDocumentsLeft.Visible = (count != 0);
             }
             else
             {
@@ -241,14 +241,14 @@ namespace Reports
             txtCustomerSignature_lbl.Visible = txtCustomerSignature.Visible;
 
             // The counter is reused here to count the charge slip on the document itself.
-            hasLinksToDocument = BLReports.GetScalar<int>(conString, "SELECT COUNT(*) AS N " +
+            count = BLReports.GetScalar<int>(conString, "SELECT COUNT(*) AS N " +
                 " FROM Documents WHERE DocumentId = " + documentIdString + " AND ISNULL(ChargeSlip, '') != '' ");
             // The designer hides this section. It starts on a new page when shown.
-            ChargeSlipSection.Visible = (hasLinksToDocument != 0);
+            ChargeSlipSection.Visible = (count != 0);
 
-            hasLinksToDocument = BLReports.GetScalar<int>(conString, "SELECT COUNT(*) AS N" +
+            count = BLReports.GetScalar<int>(conString, "SELECT COUNT(*) AS N" +
             " FROM ReceiptLines WHERE DocumentId = " + documentIdString + " AND ISNULL(ChargeSlip, '') != ''");
-            subChargeSlipReceiptLines.Visible = (hasLinksToDocument != 0);
+            subChargeSlipReceiptLines.Visible = (count != 0);
 
             // Values other than Right or Left keep the designer's centered alignment.
             if (int.Parse((report.Parameters["HeaderPosition"].Value ?? 0).ToString()) == (int)ApiGlobals.HeaderPositons.Right)
