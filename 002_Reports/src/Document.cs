@@ -82,7 +82,7 @@ namespace Reports
             // A null setting counts as printing the business details.
             this.subBusinessDetails.Visible = (bool)(rpt.Parameters["PrintBusinessDetails"].Value ?? true);
             // The designer also hides this label when TrxTypeId is not 7.
-            this.txtPaid.Visible = int.Parse(rpt.Parameters["DocumentType"].Value.ToString()) == 7; // Receipt
+            this.txtPaid.Visible = int.Parse(rpt.Parameters["DocumentType"].Value.ToString()) == (int)ApiGlobals.TrxTypes.InvoiceReceipt;
 
             // Top margin
             int topMargin = int.Parse((rpt.Parameters["TopMargin"].Value ?? 0).ToString());
@@ -179,20 +179,20 @@ namespace Reports
             }
 
             // Header Position
-            if (int.Parse((rpt.Parameters["HeaderPosition"].Value ?? 0).ToString()) == 3)  // Left
+            if (int.Parse((rpt.Parameters["HeaderPosition"].Value ?? 0).ToString()) == (int)ApiGlobals.HeaderPositons.Left)
             {
                 this.txtHeader.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Left;
             }
-            else if (int.Parse((rpt.Parameters["HeaderPosition"].Value ?? 0).ToString()) == 1)  // Right
+            else if (int.Parse((rpt.Parameters["HeaderPosition"].Value ?? 0).ToString()) == (int)ApiGlobals.HeaderPositons.Right)
             {
                 this.txtHeader.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Right;
             }
             // Footer Position
-            if (int.Parse((rpt.Parameters["FooterPosition"].Value ?? 0).ToString()) == 3)  // Left
+            if (int.Parse((rpt.Parameters["FooterPosition"].Value ?? 0).ToString()) == (int)ApiGlobals.HeaderPositons.Left)
             {
                 this.txtFooter.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Left;
             }
-            else if (int.Parse((rpt.Parameters["FooterPosition"].Value ?? 0).ToString()) == 1)  // Right
+            else if (int.Parse((rpt.Parameters["FooterPosition"].Value ?? 0).ToString()) == (int)ApiGlobals.HeaderPositons.Right)
             {
                 this.txtFooter.Style.TextAlign = Telerik.Reporting.Drawing.HorizontalAlign.Right;
             }
@@ -202,7 +202,7 @@ namespace Reports
             this.txtDigitallySignedBy.Visible = this.imgLock.Visible;
 
             // Hide Evtetec footer?
-            object o = (object)rpt.Parameters["PrintEvtetecFooter"].Value;
+            object o = rpt.Parameters["PrintEvtetecFooter"].Value;
             // Only an explicit false removes the background image. Null keeps it.
             if (o != null)
             {
@@ -213,7 +213,7 @@ namespace Reports
             }
 
             //Override comment
-            o = (object)rpt.Parameters["CommentOverride"].Value;
+            o = rpt.Parameters["CommentOverride"].Value;
             if (o != null)
             {
                 // An empty override keeps Fields.Comments. The override fills both boxes, and the
@@ -304,7 +304,7 @@ namespace Reports
         
         }
 
-        private void htmlTextBox1_ItemDataBound(object sender, System.EventArgs e)
+        private void txtComments1_ItemDataBound(object sender, System.EventArgs e)
         {
             
         }
