@@ -77,6 +77,13 @@ namespace Reports
             }
         }
 
+        private void SetLabel(TextBox lbl, TextBox txtBox)
+        {
+            lbl.Visible = txtBox.Visible;
+            lbl.Left = txtBox.Left;
+            lbl.Width = txtBox.Width;
+        }
+
         private bool displayItemPicture = false;
         private void picProduct_ItemDataBound(object sender, EventArgs e)
         {
